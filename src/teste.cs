@@ -19,13 +19,11 @@ public class teste : UnityEngine.MonoBehaviour {
 	public virtual void LateUpdate() {
 		// Each frame closes deltaTime*smoothTime of the gap: 0.016*0.3 is about 0.5%. Larger
 		// smoothTime follows faster.
-		float num = UnityEngine.Mathf.Lerp(thisTransform.position.x, target.position.x + xOffset, UnityEngine.Time.deltaTime * smoothTime);
 		UnityEngine.Vector3 position = thisTransform.position;
-		position.x = num;
+		position.x = UnityEngine.Mathf.Lerp(thisTransform.position.x, target.position.x + xOffset, UnityEngine.Time.deltaTime * smoothTime);
 		thisTransform.position = position;
-		num = UnityEngine.Mathf.Lerp(thisTransform.position.y, target.position.y + yOffset, UnityEngine.Time.deltaTime * smoothTime);
 		position = thisTransform.position;
-		position.y = num;
+		position.y = UnityEngine.Mathf.Lerp(thisTransform.position.y, target.position.y + yOffset, UnityEngine.Time.deltaTime * smoothTime);
 		thisTransform.position = position;
 	}
 }
